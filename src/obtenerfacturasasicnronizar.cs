@@ -1,16 +1,10 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Data.ADO;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that gathers up to ten pending invoices of one company into one XML envelope
