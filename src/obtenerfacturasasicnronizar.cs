@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
             AV10ContenidoSobre = AV10ContenidoSobre+"<CFE_Adenda>"+GXt_char1+"<Adenda>"+A179FEAdenda+"</Adenda>"+"<CorreoReceptor>"+A180FECorreoReceptor+"</CorreoReceptor>"+"<FEIDUnico>"+StringUtil.Trim( A321FEFacturaIdUnico)+"</FEIDUnico>";
             if ( AV30SincronizarFECabId == 1 )
             {
-               AV10ContenidoSobre = AV10ContenidoSobre+"<FECabId>"+StringUtil.Trim( A321FEFacturaIdUnico)+"</FECabId>";
+               AV10ContenidoSobre = AV10ContenidoSobre+"<FECabId>"+StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0))+"</FECabId>";
             }
             // SuperaTope is written as a single digit. The CAE date uses the same DToC format as
             // the id.
