@@ -55,5 +55,13 @@ namespace GeneXus.Programs.Tests
          factura.Check();
          Assert.Empty(factura.Errors());
       }
+
+      [Fact]
+      public void ScanKeyStartReadsTheStoredColumnsOfTheLoadedKey( )
+      {
+         Load(9, 1);
+         factura.ScanKeyStart0173();
+         Assert.Equal("<CFE>1</CFE>", factura.FEXMLFirmadoSinSobre);
+      }
    }
 }
