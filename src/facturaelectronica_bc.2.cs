@@ -74,10 +74,10 @@ namespace GeneXus.Programs {
 	        n543FEFacturaUsuarioGenera = BC000141_n543FEFacturaUsuarioGenera[0] ;
 	        A315FEQRImageName = BC000141_A315FEQRImageName[0] ;
 	        n315FEQRImageName = BC000141_n315FEQRImageName[0] ;
-	        // The QR file type field is filled from the column just read. It must stay after that
+	        // The QR file name field is filled from the column just read. It must stay after that
 	        // read, or it would carry the previous record's value. It has no null indicator of its
 	        // own.
-	        A314FEQRImage_Filetype = A315FEQRImageName ;
+	        A314FEQRImage_Filename = A315FEQRImageName ;
 	        A422FEPDFType = BC000141_A422FEPDFType[0] ;
 	        n422FEPDFType = BC000141_n422FEPDFType[0] ;
 	        // The PDF file type is filled from the PDF column read on the line above, so it
@@ -85,9 +85,9 @@ namespace GeneXus.Programs {
 	        A420FEPDF_Filetype = A422FEPDFType ;
 	        A316FEQRImageType = BC000141_A316FEQRImageType[0] ;
 	        n316FEQRImageType = BC000141_n316FEQRImageType[0] ;
-	        // The QR file name is filled from the QR column read just before it. Keep this order
+	        // The QR file type is filled from the QR column read just before it. Keep this order
 	        // if the block is reshuffled.
-	        A314FEQRImage_Filename = A316FEQRImageType ;
+	        A314FEQRImage_Filetype = A316FEQRImageType ;
 	        A421FEPDFName = BC000141_A421FEPDFName[0] ;
 	        n421FEPDFName = BC000141_n421FEPDFName[0] ;
 	        // The PDF file name is filled from the PDF column read on the line above. Moving it

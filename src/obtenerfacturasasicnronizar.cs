@@ -1,4 +1,5 @@
 using System;
+using System.Security;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -238,14 +239,14 @@ namespace GeneXus.Programs {
             // The signed CFE XML is fetched per invoice by its key (company, issue date, header
             // id) and wrapped with its extra fields in one CFE_Adenda block.
             new getxmlfirmadosinsobre(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A3FECabId, out  GXt_char1) ;
-            AV10ContenidoSobre = AV10ContenidoSobre+"<CFE_Adenda>"+GXt_char1+"<Adenda>"+A179FEAdenda+"</Adenda>"+"<CorreoReceptor>"+A180FECorreoReceptor+"</CorreoReceptor>"+"<FEIDUnico>"+StringUtil.Trim( A321FEFacturaIdUnico)+"</FEIDUnico>";
+            AV10ContenidoSobre = AV10ContenidoSobre+"<CFE_Adenda>"+GXt_char1+"<Adenda>"+SecurityElement.Escape( A179FEAdenda)+"</Adenda>"+"<CorreoReceptor>"+SecurityElement.Escape( A180FECorreoReceptor)+"</CorreoReceptor>"+"<FEIDUnico>"+SecurityElement.Escape( StringUtil.Trim( A321FEFacturaIdUnico))+"</FEIDUnico>";
             if ( AV30SincronizarFECabId == 1 )
             {
                AV10ContenidoSobre = AV10ContenidoSobre+"<FECabId>"+StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0))+"</FECabId>";
             }
             // SuperaTope is written as a single digit. The CAE date uses the same DToC format as
             // the id.
-            AV10ContenidoSobre = AV10ContenidoSobre+"<FEQRLink>"+A259FEQRLink+"</FEQRLink>"+"<FEHASH>"+A231FEHash+"</FEHASH>"+"<FECAEFA>"+context.localUtil.DToC( A108FECAEFA, 2, "/")+"</FECAEFA>"+"<FESuperaTope>"+StringUtil.Str( (decimal)(A225FECabSuperaTope), 1, 0)+"</FESuperaTope>"+"<Estado>"+A103FECabEstadoFactura+"</Estado>"+"<ESTACION>"+A542FEFacturaEstacionTrabajo+"</ESTACION>"+"<USUARIO>"+A543FEFacturaUsuarioGenera+"</USUARIO>"+"</CFE_Adenda>";
+            AV10ContenidoSobre = AV10ContenidoSobre+"<FEQRLink>"+SecurityElement.Escape( A259FEQRLink)+"</FEQRLink>"+"<FEHASH>"+SecurityElement.Escape( A231FEHash)+"</FEHASH>"+"<FECAEFA>"+context.localUtil.DToC( A108FECAEFA, 2, "/")+"</FECAEFA>"+"<FESuperaTope>"+StringUtil.Str( (decimal)(A225FECabSuperaTope), 1, 0)+"</FESuperaTope>"+"<Estado>"+SecurityElement.Escape( A103FECabEstadoFactura)+"</Estado>"+"<ESTACION>"+SecurityElement.Escape( A542FEFacturaEstacionTrabajo)+"</ESTACION>"+"<USUARIO>"+SecurityElement.Escape( A543FEFacturaUsuarioGenera)+"</USUARIO>"+"</CFE_Adenda>";
             /*
                UPDATE RECORD ON TABLE FEFactura
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Xml;
 using GeneXus.Application;
 using GeneXus.Utils;
 using Xunit;
@@ -33,6 +34,7 @@ namespace GeneXus.Programs.Tests
          db.Factura(1, "2026-12-12", 4, externa: 1);
          db.Factura(1, "2026-12-12", 5, sincronizada: 1);
          db.Factura(2, "2026-12-12", 6);
+         db.Exec("UPDATE FEFactura SET FEAdenda = :p0, FEQRLink = :p1 WHERE FECabId = 57", "Pago contado & <sin> recargo", "https://cfe.example/q?ruc=210000000012&nro=57");
          long ruc;
          IGxCollection ids;
          bool existe;
@@ -41,6 +43,10 @@ namespace GeneXus.Programs.Tests
             "<CFE_Adenda><CFE>8</CFE><Adenda>adenda 8</Adenda><CorreoReceptor></CorreoReceptor><FEIDUnico>I:INST01F:2026/12/12C:8</FEIDUnico><FEQRLink></FEQRLink><FEHASH></FEHASH><FECAEFA></FECAEFA><FESuperaTope>0</FESuperaTope><Estado>AC</Estado><ESTACION></ESTACION><USUARIO></USUARIO></CFE_Adenda>" +
             "<CFE_Adenda><CFE>57</CFE>.*<FEIDUnico>I:INST01F:2026/12/13C:57</FEIDUnico>.*</CFE_Adenda></EnvioCFE_Interno>$"), sobre);
          Assert.Equal(2, Regex.Matches(sobre, "<CFE_Adenda>").Count);
+         XmlDocument envio = new XmlDocument();
+         envio.LoadXml(sobre);
+         Assert.Equal("Pago contado & <sin> recargo", envio.SelectSingleNode("//CFE_Adenda[CFE='57']/Adenda").InnerText);
+         Assert.Equal("https://cfe.example/q?ruc=210000000012&nro=57", envio.SelectSingleNode("//CFE_Adenda[CFE='57']/FEQRLink").InnerText);
          Assert.Equal(210000000012, ruc);
          Assert.Equal(new[] {"I:INST01F:2026/12/12C:8", "I:INST01F:2026/12/13C:57"}, ids.Cast<string>());
          Assert.True(existe);
