@@ -130,23 +130,19 @@ namespace GeneXus.Programs {
       protected void executePrivate( )
       {
          AV16FechaHoraActual = DateTimeUtil.ServerNow( context, "DEFAULT");
-         GXt_char1 = AV10ContenidoSobre;
          new prcfechahoraastring(context ).execute(  AV16FechaHoraActual, out  GXt_char1) ;
          // The header fields are fixed at 0. Only the date is real, formatted by
          // prcfechahoraastring.
          AV10ContenidoSobre = "<EnvioCFE_Interno><Caratula><RutReceptor>0"+"</RutReceptor><RUCEmisor>0</RUCEmisor><Idemisor>0</Idemisor><CantCFE>0</CantCFE><Fecha>"+StringUtil.Trim( GXt_char1)+"</Fecha></Caratula>";
-         AV16FechaHoraActual = DateTimeUtil.ServerNow( context, "DEFAULT");
          new prcdebugfile(context ).execute(  AV33Pgmname,  "Sincronizando Facturas con Servidor") ;
-         GXt_char1 = "";
          new prcgetparm(context ).execute(  "SINCRONIZARPARCIALES", out  GXt_char1) ;
          // The parameter text is parsed with Val, so a blank or missing value gives 0.
          AV29SincronizarParciales = (short)(NumberUtil.Val( GXt_char1, "."));
-         GXt_char1 = "";
          new prcgetparm(context ).execute(  "SINRONIZARCFECABID", out  GXt_char1) ;
          // A value of 1 adds an extra FECabId element to each invoice block. Any other value
          // leaves it out.
          AV30SincronizarFECabId = (long)(NumberUtil.Val( GXt_char1, "."));
-         AV34GXLvl12 = 0;
+         AV34HayRegistros = 0;
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV29SincronizarParciales ,
                                               A103FECabEstadoFactura ,
@@ -192,15 +188,13 @@ namespace GeneXus.Programs {
             A259FEQRLink = P00662_A259FEQRLink[0];
             n259FEQRLink = P00662_n259FEQRLink[0];
             A169EmpresaRUC = P00662_A169EmpresaRUC[0];
-            A323EmpresaInstalacionID = P00662_A323EmpresaInstalacionID[0];
-            A169EmpresaRUC = P00662_A169EmpresaRUC[0];
             // Records that at least one row was read, even if the loop later stops at the limit.
-            AV34GXLvl12 = 1;
+            AV34HayRegistros = 1;
             new prcdebugfile(context ).execute(  AV33Pgmname,  "Factura a sincronizar : ") ;
             new prcdebugfile(context ).execute(  AV33Pgmname,  "FEFecha Alta") ;
             new prcdebugfile(context ).execute(  AV33Pgmname,  context.localUtil.DToC( A2FEFechaAlta, 2, "/")) ;
             new prcdebugfile(context ).execute(  AV33Pgmname,  "FECabId") ;
-            new prcdebugfile(context ).execute(  AV33Pgmname,  StringUtil.Str( (decimal)(A3FECabId), 15, 0)) ;
+            new prcdebugfile(context ).execute(  AV33Pgmname,  StringUtil.Str( A3FECabId, 15, 0)) ;
             // An id that is blank or null in the database counts as missing.
             if ( String.IsNullOrEmpty(StringUtil.RTrim( A321FEFacturaIdUnico)) || (P00662_n321FEFacturaIdUnico[0]) )
             {
@@ -208,7 +202,7 @@ namespace GeneXus.Programs {
                // The id joins the trimmed installation id, the formatted issue date and the
                // trimmed header id behind the prefixes "I:", "F:" and "C:". Str pads the id to 15
                // characters, so for header id 57 the Trim turns "             57" into "C:57".
-               A321FEFacturaIdUnico = "I:" + StringUtil.Trim( A323EmpresaInstalacionID) + "F:" + StringUtil.Trim( context.localUtil.DToC( A2FEFechaAlta, 2, "/")) + "C:" + StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0));
+               A321FEFacturaIdUnico = "I:" + StringUtil.Trim( A323EmpresaInstalacionID) + "F:" + StringUtil.Trim( context.localUtil.DToC( A2FEFechaAlta, 2, "/")) + "C:" + StringUtil.Trim( StringUtil.Str( A3FECabId, 15, 0));
                n321FEFacturaIdUnico = false;
                new prcdebugfile(context ).execute(  AV33Pgmname,  "Se asigna ID Unico el siguiente valor :") ;
                new prcdebugfile(context ).execute(  AV33Pgmname,  A321FEFacturaIdUnico) ;
@@ -232,21 +226,20 @@ namespace GeneXus.Programs {
                // Marks FEFactura as changed so cached reads of the table do not return the old id.
                dsDefault.SmartCacheProvider.SetUpdated("FEFactura");
                /* End Update */
-               if (true) break;
+               break;
             }
             AV9cantidadFacturas = (short)(AV9cantidadFacturas+1);
-            GXt_char1 = AV10ContenidoSobre;
             // The signed CFE XML is fetched per invoice by its key (company, issue date, header
             // id) and wrapped with its extra fields in one CFE_Adenda block.
             new getxmlfirmadosinsobre(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A3FECabId, out  GXt_char1) ;
             AV10ContenidoSobre = AV10ContenidoSobre+"<CFE_Adenda>"+GXt_char1+"<Adenda>"+SecurityElement.Escape( A179FEAdenda)+"</Adenda>"+"<CorreoReceptor>"+SecurityElement.Escape( A180FECorreoReceptor)+"</CorreoReceptor>"+"<FEIDUnico>"+SecurityElement.Escape( StringUtil.Trim( A321FEFacturaIdUnico))+"</FEIDUnico>";
             if ( AV30SincronizarFECabId == 1 )
             {
-               AV10ContenidoSobre = AV10ContenidoSobre+"<FECabId>"+StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 15, 0))+"</FECabId>";
+               AV10ContenidoSobre = AV10ContenidoSobre+"<FECabId>"+StringUtil.Trim( StringUtil.Str( A3FECabId, 15, 0))+"</FECabId>";
             }
             // SuperaTope is written as a single digit. The CAE date uses the same DToC format as
             // the id.
-            AV10ContenidoSobre = AV10ContenidoSobre+"<FEQRLink>"+SecurityElement.Escape( A259FEQRLink)+"</FEQRLink>"+"<FEHASH>"+SecurityElement.Escape( A231FEHash)+"</FEHASH>"+"<FECAEFA>"+context.localUtil.DToC( A108FECAEFA, 2, "/")+"</FECAEFA>"+"<FESuperaTope>"+StringUtil.Str( (decimal)(A225FECabSuperaTope), 1, 0)+"</FESuperaTope>"+"<Estado>"+SecurityElement.Escape( A103FECabEstadoFactura)+"</Estado>"+"<ESTACION>"+SecurityElement.Escape( A542FEFacturaEstacionTrabajo)+"</ESTACION>"+"<USUARIO>"+SecurityElement.Escape( A543FEFacturaUsuarioGenera)+"</USUARIO>"+"</CFE_Adenda>";
+            AV10ContenidoSobre = AV10ContenidoSobre+"<FEQRLink>"+SecurityElement.Escape( A259FEQRLink)+"</FEQRLink>"+"<FEHASH>"+SecurityElement.Escape( A231FEHash)+"</FEHASH>"+"<FECAEFA>"+context.localUtil.DToC( A108FECAEFA, 2, "/")+"</FECAEFA>"+"<FESuperaTope>"+StringUtil.Str( A225FECabSuperaTope, 1, 0)+"</FESuperaTope>"+"<Estado>"+SecurityElement.Escape( A103FECabEstadoFactura)+"</Estado>"+"<ESTACION>"+SecurityElement.Escape( A542FEFacturaEstacionTrabajo)+"</ESTACION>"+"<USUARIO>"+SecurityElement.Escape( A543FEFacturaUsuarioGenera)+"</USUARIO>"+"</CFE_Adenda>";
             /*
                UPDATE RECORD ON TABLE FEFactura
 
@@ -266,7 +259,7 @@ namespace GeneXus.Programs {
          pr_default.close(0);
          // The flag stays 0 only when the cursor returned no row. In that case "existe" is forced
          // to false whatever the caller passed in.
-         if ( AV34GXLvl12 == 0 )
+         if ( AV34HayRegistros == 0 )
          {
             AV13existe = false;
             new prcdebugfile(context ).execute(  AV33Pgmname,  "No hay registros a procesar") ;
@@ -304,9 +297,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
-         AV16FechaHoraActual = (DateTime)(DateTime.MinValue);
+         AV16FechaHoraActual = DateTime.MinValue;
          AV33Pgmname = "";
-         scmdbuf = "";
          A103FECabEstadoFactura = "";
          P00662_A103FECabEstadoFactura = new string[] {""} ;
          P00662_n103FECabEstadoFactura = new bool[] {false} ;
@@ -361,7 +353,6 @@ namespace GeneXus.Programs {
                }
             }
          );
-         AV33Pgmname = "ObtenerFacturasASicnronizar";
          /* GeneXus formulas. */
          AV33Pgmname = "ObtenerFacturasASicnronizar";
          context.Gx_err = 0;
@@ -371,7 +362,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Row-seen flag: 0 means the cursor gave no row, 1 means at least one.
       /// </summary>
-      private short AV34GXLvl12 ;
+      private short AV34HayRegistros ;
       private short A310FEFacturaEsExterna ;
       private short A324FEFacturaSincronizada ;
       private short A225FECabSuperaTope ;
@@ -387,7 +378,6 @@ namespace GeneXus.Programs {
       private long A3FECabId ;
       private long A169EmpresaRUC ;
       private string AV33Pgmname ;
-      private string scmdbuf ;
       private string A103FECabEstadoFactura ;
       private string GXt_char1 ;
       private DateTime AV16FechaHoraActual ;
@@ -416,9 +406,6 @@ namespace GeneXus.Programs {
       private string A231FEHash ;
       private string A259FEQRLink ;
       private GeneXus.Data.IGxDataStore dsDefault ;
-      private long aP1_EmpresaRUC ;
-      private string aP2_ContenidoSobre ;
-      private IGxCollection aP3_ColFEFacturaIdUnico ;
       private bool aP4_existe ;
       private IDataStoreProvider pr_default ;
       private string[] P00662_A103FECabEstadoFactura ;
